@@ -1,0 +1,97 @@
+namespace sbm
+{
+    using System;
+
+    public partial class dataentrysclplanlegacywaste_detail : System.Web.UI.Page
+    {
+        /// <summary>
+        /// txtqnty_prcd_tilldate_goodearth control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_prcd_tilldate_goodearth;
+
+        /// <summary>
+        /// CompareValidator4 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator4;
+
+        /// <summary>
+        /// txtqnty_prcd_tilldate_rdf control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_prcd_tilldate_rdf;
+
+        /// <summary>
+        /// CompareValidator7 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator7;
+
+        /// <summary>
+        /// txtqnty_disposd_ontheday_inert control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_ontheday_inert;
+
+        /// <summary>
+        /// CompareValidator8 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator8;
+
+        /// <summary>
+        /// txtqnty_disposd_ontheday_goodearth control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_ontheday_goodearth;
+
+        /// <summary>
+        /// CompareValidator9 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator9;
+
+        /// <summary>
+        /// txtqnty_disposd_ontheday_rdf control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_ontheday_rdf;
+
+        /// <summary>
+        /// CompareValidator10 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator10;
+
+        /// <summary>
+        /// txtqnty_moisture control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_moisture;
+
+        /// <summary>
+        /// CompareValidator191 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator191;
+
+        /// <summary>
+        /// txtqnty_disposd_total control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_total;
+
+        /// <summary>
+        /// CompareValidator192 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator192;
+
+        /// <summary>
+        /// txtref_challan_no control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtref_challan_no;
+
+        /// <summary>
+        /// txtqnty_disposd_tilldate_inert control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_tilldate_inert;
+
+        /// <summary>
+        /// CompareValidator13 control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator13;
+
+        /// <summary>
+        /// txtqnty_disposd_tilldate_goodearth control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_tilldate_goodearth;
+    }
+}
