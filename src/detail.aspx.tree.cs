@@ -84,7 +84,27 @@ namespace ASP
                                                 </td>
                                             </tr>
                                         </table>
+                                        "));
+            @__parser.AddParsedSubObject(this.@__BuildControlbtnSubmit());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     "));
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds the button that posts the section back. It causes validation, so the number
+        /// validators run on the server before its click handler.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button @__BuildControlbtnSubmit() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnSubmit = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSubmit";
+            @__ctrl.Text = "Submit";
+            @__ctrl.Click += new System.EventHandler(this.btnSubmit_Click);
             return @__ctrl;
         }
 

@@ -93,5 +93,30 @@ namespace sbm
         /// txtqnty_disposd_tilldate_goodearth control.
         /// </summary>
         protected global::System.Web.UI.WebControls.TextBox txtqnty_disposd_tilldate_goodearth;
+
+        /// <summary>
+        /// btnSubmit control.
+        /// </summary>
+        protected global::System.Web.UI.WebControls.Button btnSubmit;
+
+        /// <summary>
+        /// Writes the day's total, inert + good earth + RDF disposed today, once the validators
+        /// pass. Moisture is not part of it, as the total's label says.
+        /// </summary>
+        protected void btnSubmit_Click(object sender, EventArgs e)
+        {
+            if (!this.IsValid)
+                return;
+            double total = Quantity(txtqnty_disposd_ontheday_inert) + Quantity(txtqnty_disposd_ontheday_goodearth)
+                + Quantity(txtqnty_disposd_ontheday_rdf);
+            txtqnty_disposd_total.Text = total.ToString();
+        }
+
+        // An empty box counts as 0, as it passes its validator; any other text has passed the
+        // validator's number check.
+        private static double Quantity(System.Web.UI.WebControls.TextBox box)
+        {
+            return box.Text.Trim().Length == 0 ? 0 : double.Parse(box.Text);
+        }
     }
 }
