@@ -1,6 +1,5 @@
 namespace ASP
 {
-
     public partial class dataentrysclplanlegacywaste_detail_aspx {
 
         private static System.Reflection.MethodInfo @__PageInspector_SetTraceData_Method = @__PageInspector_LoadHelper("SetTraceData");
