@@ -21,15 +21,17 @@ public sealed class Site : IDisposable
         start.Environment["FCGI_PORT"] = FreePort().ToString();
         script = Process.Start(start)!;
         Client.BaseAddress = new Uri($"http://127.0.0.1:{start.Environment["PORT"]}/");
-        for (var deadline = DateTime.UtcNow.AddMinutes(3); ; Thread.Sleep(500))
+        for (var deadline = DateTime.UtcNow.AddMinutes(3); DateTime.UtcNow < deadline && !script.HasExited; Thread.Sleep(500))
         {
             try
             {
                 if (Client.GetAsync("detail.aspx").Result.StatusCode == HttpStatusCode.OK)
                     return;
             }
-            catch (AggregateException) when (DateTime.UtcNow < deadline && !script.HasExited) { }
+            catch (AggregateException) { }
         }
+        Dispose();
+        throw new InvalidOperationException("start.sh did not serve detail.aspx within 3 minutes");
     }
 
     private static int FreePort()
